@@ -36,10 +36,10 @@ public class RingsCount : MonoBehaviour {
     private void OnTriggerExit(Collider other) {
         print("B");
         // Any collider leaving re-arms this ring after two seconds.
-        Invoke("DoThis", 2);
+        Invoke("Rearm", 2);
     }
 
-    private void DoThis() {
+    private void Rearm() {
         once = true;
     }
 }
